@@ -146,10 +146,10 @@ namespace _433MH_Config.Tests
                 if (help == null) return;
                 shownTitle = help.Text;
                 // The pointer is put on the window, which then gets the keys, and Escape is pressed
-                // once; if that does not close the window, it is closed after a while.
+                // until the window closes; if it does not close, it is closed after a while.
                 if (++ticks == 1) Cursor.Position = help.PointToScreen(new System.Drawing.Point(100, 100));
-                else if (ticks == 2) System.Diagnostics.Process.Start("xdotool", "key Escape").WaitForExit();
-                else if (ticks == 20) help.Close();
+                else if (ticks < 20) System.Diagnostics.Process.Start("xdotool", "key Escape").WaitForExit();
+                else help.Close();
             };
             timer.Start();
             Find<Button>(button).PerformClick();
