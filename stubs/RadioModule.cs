@@ -9,11 +9,17 @@ namespace RadioModule
 {
     static class Program
     {
+        static string sBoudrate, sMode, sChanel, sPower;
+
         // Factory settings, as frmHelp's mode 4 text lists them.
-        static string sBoudrate = "9600", sMode = "3", sChanel = "001", sPower = "8";
+        static void Default()
+        {
+            sBoudrate = "9600"; sMode = "3"; sChanel = "001"; sPower = "8";
+        }
 
         static void Main()
         {
+            Default();
             Stream stdIn = Console.OpenStandardInput(), stdOut = Console.OpenStandardOutput();
             byte[] iReceivData = new byte[4096];
             int byteToRead;
@@ -32,11 +38,7 @@ namespace RadioModule
         static string Answer(string sCommand)
         {
             if (sCommand == "AT") return "OK";
-            if (sCommand == "AT+DEFAULT")
-            {
-                sBoudrate = "9600"; sMode = "3"; sChanel = "001"; sPower = "8";
-                return "OK+DEFAULT";
-            }
+            if (sCommand == "AT+DEFAULT") { Default(); return "OK+DEFAULT"; }
             if (sCommand == "AT+RB") return "OK+B" + sBoudrate;
             if (sCommand == "AT+RF") return "OK+FU" + sMode;
             if (sCommand == "AT+RC") return "OK+RC" + sChanel;
