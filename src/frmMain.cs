@@ -151,9 +151,9 @@ namespace _433MH_Config
                                 lblStatus.ForeColor = Color.DarkGreen;
                                 lblStatus.Text = "The radio module is connected correctly";
 
-                                // This success path returns with the port still open. Later
-                                // commands then skip reopening and keep the port name and speed it
-                                // was opened with until some handler closes it.
+                                // The port is released here too, so the next command opens it
+                                // with the port name and speed selected at that time.
+                                serialP.Close();
                                 return;
                             }    
                         }
@@ -171,7 +171,7 @@ namespace _433MH_Config
                 }
                 
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
 
         }
 
@@ -271,7 +271,7 @@ namespace _433MH_Config
                 }
 
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnUARTsetBoudrateWrite_Click(object sender, EventArgs e)
@@ -390,7 +390,7 @@ namespace _433MH_Config
                     lblStatus.Text = "COM-port opening error";
                 }
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnUARTsetParityWrite_Click(object sender, EventArgs e)
@@ -493,7 +493,7 @@ namespace _433MH_Config
                     lblStatus.Text = "COM-port opening error";
                 }
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnRadioModeRead_Click(object sender, EventArgs e)
@@ -565,7 +565,7 @@ namespace _433MH_Config
                 }
 
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnRadioModeWrite_Click(object sender, EventArgs e)
@@ -639,7 +639,7 @@ namespace _433MH_Config
                     lblStatus.Text = "COM-port opening error";
                 }
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnRadioChanelRead_Click(object sender, EventArgs e)
@@ -717,7 +717,7 @@ namespace _433MH_Config
                 }
 
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnRadioChanelWrite_Click(object sender, EventArgs e)
@@ -799,7 +799,7 @@ namespace _433MH_Config
                 }
 
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnRadioPowerRead_Click(object sender, EventArgs e)
@@ -929,7 +929,7 @@ namespace _433MH_Config
                 }
 
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
 
         }
 
@@ -998,7 +998,7 @@ namespace _433MH_Config
                     lblStatus.Text = "COM-port opening error";
                 }
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnRadioDefault_Click(object sender, EventArgs e)
@@ -1062,7 +1062,7 @@ namespace _433MH_Config
                     lblStatus.Text = "COM-port opening error";
                 }
             }
-            catch (Exception exc) { MessageBox.Show(exc.Message); }
+            catch (Exception exc) { if (this.serialP.IsOpen == true) this.serialP.Close(); MessageBox.Show(exc.Message); }
         }
 
         private void btnHelpUARTconnect_Click(object sender, EventArgs e)

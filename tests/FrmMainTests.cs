@@ -56,6 +56,8 @@ namespace _433MH_Config.Tests
         public void CheckConnection()
         {
             Assert.Equal("The radio module is connected correctly", Press("btnRadioLink"));
+            // The next command uses the port picked after the check, not the checked one.
+            Assert.Equal("Response not received", Press("btnRadioChanelRead", port: Environment.GetEnvironmentVariable("SILENT_PORT")));
         }
 
         [Theory]
