@@ -12,6 +12,8 @@ namespace _433MH_Config.Tests
     public class FrmMainTests : IDisposable
     {
         static readonly string ModulePort = Environment.GetEnvironmentVariable("MODULE_PORT");
+        static readonly string EchoPort = Environment.GetEnvironmentVariable("ECHO_PORT");
+        static readonly string SilentPort = Environment.GetEnvironmentVariable("SILENT_PORT");
 
         readonly frmMain form = new frmMain();
 
@@ -57,7 +59,7 @@ namespace _433MH_Config.Tests
         {
             Assert.Equal("The radio module is connected correctly", Press("btnRadioLink"));
             // The next command uses the port picked after the check, not the checked one.
-            Assert.Equal("Response not received", Press("btnRadioChanelRead", port: Environment.GetEnvironmentVariable("SILENT_PORT")));
+            Assert.Equal("Response not received", Press("btnRadioChanelRead", port: SilentPort));
         }
 
         [Theory]
@@ -127,8 +129,8 @@ namespace _433MH_Config.Tests
         [MemberData(nameof(CommandButtons))]
         public void NoReplyAndAWrongReplyAreReported(string button)
         {
-            Assert.Equal("Response not received", Press(button, port: Environment.GetEnvironmentVariable("SILENT_PORT")));
-            Assert.Equal("Incorrect response received", Press(button, port: Environment.GetEnvironmentVariable("ECHO_PORT")));
+            Assert.Equal("Response not received", Press(button, port: SilentPort));
+            Assert.Equal("Incorrect response received", Press(button, port: EchoPort));
         }
 
         [Theory]
