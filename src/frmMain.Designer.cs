@@ -29,7 +29,7 @@ namespace _433MH_Config
             this.btnRadioModeWrite = new System.Windows.Forms.Button();
             this.btnUARTsetParityWrite = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
-            this.cmbHelpRadioPower = new System.Windows.Forms.Button();
+            this.btnHelpRadioPower = new System.Windows.Forms.Button();
             this.btnHelpRadioChanel = new System.Windows.Forms.Button();
             this.btnHelpRadioMode = new System.Windows.Forms.Button();
             this.btnRadioDefault = new System.Windows.Forms.Button();
@@ -75,7 +75,7 @@ namespace _433MH_Config
             this.groupBox1.Controls.Add(this.btnRadioModeWrite);
             this.groupBox1.Controls.Add(this.btnUARTsetParityWrite);
             this.groupBox1.Controls.Add(this.label3);
-            this.groupBox1.Controls.Add(this.cmbHelpRadioPower);
+            this.groupBox1.Controls.Add(this.btnHelpRadioPower);
             this.groupBox1.Controls.Add(this.btnHelpRadioChanel);
             this.groupBox1.Controls.Add(this.btnHelpRadioMode);
             this.groupBox1.Controls.Add(this.btnRadioDefault);
@@ -189,16 +189,16 @@ namespace _433MH_Config
             this.label3.TabIndex = 110;
             this.label3.Text = "Radio module";
             // 
-            // cmbHelpRadioPower
+            // btnHelpRadioPower
             // 
-            this.cmbHelpRadioPower.BackgroundImage = global::_433MH_Config.Properties.Resources.about1;
-            this.cmbHelpRadioPower.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cmbHelpRadioPower.Location = new System.Drawing.Point(147, 200);
-            this.cmbHelpRadioPower.Name = "cmbHelpRadioPower";
-            this.cmbHelpRadioPower.Size = new System.Drawing.Size(23, 23);
-            this.cmbHelpRadioPower.TabIndex = 109;
-            this.cmbHelpRadioPower.UseVisualStyleBackColor = true;
-            this.cmbHelpRadioPower.Click += new System.EventHandler(this.cmbHelpRadioPower_Click);
+            this.btnHelpRadioPower.BackgroundImage = global::_433MH_Config.Properties.Resources.about1;
+            this.btnHelpRadioPower.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btnHelpRadioPower.Location = new System.Drawing.Point(147, 200);
+            this.btnHelpRadioPower.Name = "btnHelpRadioPower";
+            this.btnHelpRadioPower.Size = new System.Drawing.Size(23, 23);
+            this.btnHelpRadioPower.TabIndex = 109;
+            this.btnHelpRadioPower.UseVisualStyleBackColor = true;
+            this.btnHelpRadioPower.Click += new System.EventHandler(this.btnHelpRadioPower_Click);
             // 
             // btnHelpRadioChanel
             // 
@@ -518,7 +518,7 @@ namespace _433MH_Config
         private System.Windows.Forms.Button btnRadioLink;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel lblStatus;
-        private System.Windows.Forms.Button cmbHelpRadioPower;
+        private System.Windows.Forms.Button btnHelpRadioPower;
         private System.Windows.Forms.Button btnHelpRadioChanel;
         private System.Windows.Forms.Button btnHelpUARTconnect;
         private System.Windows.Forms.Label label3;

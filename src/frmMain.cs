@@ -1104,7 +1104,7 @@ namespace _433MH_Config
             catch (Exception exc) { this.Cursor = Cursors.Default; MessageBox.Show(exc.Message); }
         }
 
-        private void cmbHelpRadioPower_Click(object sender, EventArgs e)
+        private void btnHelpRadioPower_Click(object sender, EventArgs e)
         {
             try
             {

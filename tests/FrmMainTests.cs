@@ -137,7 +137,7 @@ namespace _433MH_Config.Tests
         [InlineData("btnHelpUARTconnect", "Режим программирования")]
         [InlineData("btnHelpRadioMode", "Режимы работы радиомодуля")]
         [InlineData("btnHelpRadioChanel", "Выбор радиоканала")]
-        [InlineData("cmbHelpRadioPower", "Установка мощности передатчика")]
+        [InlineData("btnHelpRadioPower", "Установка мощности передатчика")]
         [InlineData("btnRadioDefaultHelp", "Сброс в заводские настройки")]
         public void HelpButtonOpensItsTopicAndEscapeClosesIt(string button, string title)
         {
