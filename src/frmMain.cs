@@ -22,12 +22,12 @@ namespace _433MH_Config
                 lblStatus.Text = "";
                             
                 //Скан портов
-                string[] lpsZnaczenia = System.IO.Ports.SerialPort.GetPortNames();
-                foreach (string key in lpsZnaczenia)
-                    cmbUARTconnectPort.Items.Add(key);
+                string[] portNames = System.IO.Ports.SerialPort.GetPortNames();
+                foreach (string portName in portNames)
+                    cmbUARTconnectPort.Items.Add(portName);
                 // The first port found is preselected. The connection combo is a drop-down list,
                 // so only these names can be chosen.
-                if (lpsZnaczenia.Length > 0) cmbUARTconnectPort.Text = lpsZnaczenia[0];
+                if (portNames.Length > 0) cmbUARTconnectPort.Text = portNames[0];
                 else
                 {
                     // With no ports, the user is warned and the application is told to exit.
