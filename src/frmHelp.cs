@@ -108,8 +108,7 @@ namespace _433MH_Config
         /// </summary>
         private void frmHelp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 27 is the character code the Escape key produces.
-            if (e.KeyChar == 27) // Escape
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Close();
             }
